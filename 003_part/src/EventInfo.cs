@@ -93,11 +93,11 @@ namespace SOLRINIX.Lib.Record
         {
             switch (eventType)
             {
-                case (int)EventType.OpenMD44:
+                case (int)EventType.Person:
                     return "人员到达";
-                case (int)EventType.OpenCard:
+                case (int)EventType.Card:
                     return "卡片到达";
-                case (int)EventType.OpenPass:
+                case (int)EventType.Ring:
                     return "按击门铃";
                 default:
                     return "未知事件";
