@@ -345,7 +345,7 @@ namespace SOLRINIX.RFID.P30
             buff.Add((byte)(address / 0x100));
             buff.Add(0x22);
             buff.Add(0x31);
-            buff.Add((byte)(4 + wordLen + appointLen));
+            buff.Add((byte)(4 + appointLen + wordLen * 2));
             buff.Add(appointLen);
             byte tmp = 0;
             for (int i = 0; i < appointLen; i++)
