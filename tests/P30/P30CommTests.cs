@@ -57,6 +57,7 @@ namespace SOLRINIX.Tests.P30
             finally
             {
                 socat.Kill();
+                File.Delete(link);
             }
         }
 

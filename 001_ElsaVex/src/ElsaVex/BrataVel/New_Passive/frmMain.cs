@@ -86,7 +86,7 @@ namespace NewPassive
             switch (comm)
             {
                 case 0:
-                    uclTemp.Communication = CommType.SerialPort;
+                    uclTemp.Communication = CommType.Serial;
                     if (SSOption.Language == 0)
                     {
                         tsddbCommunication.Text = "串口通讯";
@@ -97,7 +97,7 @@ namespace NewPassive
                     }
                     break;
                 case 1:
-                    uclTemp.Communication = CommType.TcpIP;
+                    uclTemp.Communication = CommType.NetWork;
                     if (SSOption.Language == 0)
                     {
                         tsddbCommunication.Text = "网络通讯";

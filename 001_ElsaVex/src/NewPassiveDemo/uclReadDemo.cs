@@ -1,0 +1,6 @@
+namespace NewPassive
+{
+    public class uclReadDemo : uclBasic
+    {
+    }
+}
