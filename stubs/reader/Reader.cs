@@ -146,7 +146,7 @@ namespace P30ReaderStub
         /// <summary>
         /// 从缓冲中取出一个完整的请求帧, 丢弃帧头前的数据和校验错误的帧
         /// </summary>
-        public static byte[] NextFrame(List<byte> buffer)
+        private static byte[] NextFrame(List<byte> buffer)
         {
             while (true)
             {
@@ -198,7 +198,7 @@ namespace P30ReaderStub
         /// <summary>
         /// 回答一个请求帧; 不是本机地址的帧返回 null
         /// </summary>
-        public byte[] Answer(byte[] frame)
+        private byte[] Answer(byte[] frame)
         {
             int addr = frame[1] + frame[2] * 0x100;
             byte cid1 = frame[3], cid2 = frame[4];
