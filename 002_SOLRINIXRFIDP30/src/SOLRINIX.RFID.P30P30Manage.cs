@@ -54,15 +54,18 @@ namespace SOLRINIX.RFID.P30
                     info.Count = Convert.ToInt32(inputBuffer[5]);
                     info.Length = info.Count - 1;
                     info.DataLength = 0;
+                    madesucceed = false;
+                    int packetLength = LEN_SIX;     //已解析包的长度(含数据与校验), 未解析只移除包头
 
                     if ((info.CID1 == P30Quote.EPC_MULT || info.CID1 == P30Quote.EPC_APPOINT) && info.Count > 0)
                     {
                         info.Length = Convert.ToInt32(inputBuffer[6]);
                         info.DataLength = info.Count * info.Length;
 
-                        if ((inputBuffer.Count >= LEN_SEVEN + info.DataLength))
+                        if ((inputBuffer.Count >= LEN_SEVEN + info.DataLength + 1))     //含最后的校验字节
                         {
                             info.DataBytes = ConvertBase.GetData(inputBuffer, LEN_SEVEN, info.DataLength);
+                            packetLength = LEN_SEVEN + info.DataLength + 1;
 
                             //接收到包
                             madesucceed = true;
@@ -77,6 +80,7 @@ namespace SOLRINIX.RFID.P30
                         if ((inputBuffer.Count >= LEN_SEVEN + info.DataLength))
                         {
                             info.DataBytes = ConvertBase.GetData(inputBuffer, LEN_SIX, info.DataLength);
+                            packetLength = LEN_SEVEN + info.DataLength;
 
                             //接收到包
                             madesucceed = true;
@@ -91,6 +95,7 @@ namespace SOLRINIX.RFID.P30
                         if ((inputBuffer.Count >= LEN_SEVEN + info.DataLength))
                         {
                             info.DataBytes = ConvertBase.GetData(inputBuffer, LEN_SIX, info.DataLength);
+                            packetLength = LEN_SEVEN + info.DataLength;
 
                             //接收到包
                             madesucceed = true;
@@ -101,7 +106,7 @@ namespace SOLRINIX.RFID.P30
                     if (madesucceed && this.CommandReceived != null)
                         this.CommandReceived(this, new CommandReceivedEventArgs(info));
 
-                    inputBuffer.RemoveRange(0, LEN_SIX);
+                    inputBuffer.RemoveRange(0, packetLength);
                 }
             }
             catch (Exception e)
@@ -136,15 +141,17 @@ namespace SOLRINIX.RFID.P30
                     info.Count = Convert.ToInt32(inputBuffer[5]);
                     info.Length = info.Count - 1;
                     info.DataLength = 0;
+                    int packetLength = LEN_SIX;     //已解析包的长度(含数据与校验), 未解析只移除包头
 
                     if ((info.CID1 == P30Quote.EPC_MULT || info.CID1 == P30Quote.EPC_APPOINT) && info.Count > 0)
                     {
                         info.Length = Convert.ToInt32(inputBuffer[6]);
                         info.DataLength = info.Count * info.Length;
                         info.RTN = 0;
-                        if ((inputBuffer.Count >= LEN_SEVEN + info.DataLength))
+                        if ((inputBuffer.Count >= LEN_SEVEN + info.DataLength + 1))     //含最后的校验字节
                         {
                             info.DataBytes = ConvertBase.GetData(inputBuffer, LEN_SEVEN, info.DataLength);
+                            packetLength = LEN_SEVEN + info.DataLength + 1;
                             infoList.Add(info);
                             //接收到包
                             madesucceed = true;
@@ -159,6 +166,7 @@ namespace SOLRINIX.RFID.P30
                         if ((inputBuffer.Count >= LEN_SEVEN + info.DataLength))
                         {
                             info.DataBytes = ConvertBase.GetData(inputBuffer, LEN_SIX, info.DataLength);
+                            packetLength = LEN_SEVEN + info.DataLength;
                             infoList.Add(info);
                             //接收到包
                             madesucceed = true;
@@ -173,6 +181,7 @@ namespace SOLRINIX.RFID.P30
                         if ((inputBuffer.Count >= LEN_SEVEN + info.DataLength))
                         {
                             info.DataBytes = ConvertBase.GetData(inputBuffer, LEN_SIX, info.DataLength);
+                            packetLength = LEN_SEVEN + info.DataLength;
                             infoList.Add(info);
                             //接收到包
                             madesucceed = true;
@@ -180,7 +189,7 @@ namespace SOLRINIX.RFID.P30
                         else break;
                     }
 
-                    inputBuffer.RemoveRange(0, LEN_SIX);
+                    inputBuffer.RemoveRange(0, packetLength);
                 }
             }
             catch (Exception e)

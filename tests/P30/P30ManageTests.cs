@@ -65,22 +65,47 @@ namespace SOLRINIX.Tests.P30
             Assert.Equal(0x78, received[1].DataBytes[12]);
         }
 
-        [Fact]
-        public void InputManage_WaitsForTheRestOfACutFrame()
+        [Theory]
+        [InlineData(20)]
+        [InlineData(35)]    //只差最后的校验字节
+        public void InputManage_WaitsForTheRestOfACutFrame(int cut)
         {
             P30Manage manage = new P30Manage();
             List<byte> frame = MultiFrame(Epc1, Epc2);
-            List<byte> buffer = frame.GetRange(0, 20);
+            List<byte> buffer = frame.GetRange(0, cut);
             List<CommandInfo> received = new List<CommandInfo>();
             manage.CommandReceived += (s, e) => received.Add(e.Command);
 
             manage.InputReceived(ref buffer);
             Assert.Empty(received);
 
-            buffer = frame.GetRange(20, frame.Count - 20);
+            buffer = frame.GetRange(cut, frame.Count - cut);
             manage.InputReceived(ref buffer);
             Assert.Single(received);
             Assert.Equal(0x78, received[0].DataBytes[26]);
+        }
+
+        [Fact]
+        public void InputManage_RemovesEachWholeFrame()
+        {
+            //EPC 中含 CC 01 00 10 00 03, 不能当作另一个包
+            byte[] epcWithHeader = { 0xE2, 0x00, 0xCC, 0x01, 0x00, 0x10, 0x00, 0x03, 0xAA, 0xBB, 0xCC, 0xDD };
+            List<CommandInfo> received = Manage(new P30Manage(), MultiFrame(epcWithHeader));
+            Assert.Single(received);
+            Assert.Equal(0x11, received[0].CID1);
+
+            List<CommandInfo> infoList = null;
+            List<byte> buffer = MultiFrame(epcWithHeader);
+            Assert.True(P30Manage.InputManage(ref buffer, ref infoList));
+            Assert.Single(infoList);
+
+            //已解析的包之后跟一个不解析的应答包, 不再触发事件
+            buffer = MultiFrame(Epc1);
+            List<byte> reply = new List<byte> { 0xCC, 0x01, 0x00, 0x82, 0x00, 0x00 };
+            reply.Add(Checksum.XOR(reply, 0, reply.Count));
+            buffer.AddRange(reply);
+            received = Manage(new P30Manage(), buffer);
+            Assert.Single(received);
         }
     }
 }
