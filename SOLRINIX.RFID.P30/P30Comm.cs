@@ -47,11 +47,11 @@ namespace SOLRINIX.RFID.P30
         {
             switch (e.Command.CID1)
             {
-                case 17:
-                case 34:
+                case P30Quote.EPC_MULT:
+                case P30Quote.EPC_APPOINT:
                     DealMultCard(e.Command);
                     break;
-                case 16:
+                case P30Quote.EPC_IDEN:
                     DealSingleCard(e.Command);
                     break;
             }
@@ -124,7 +124,7 @@ namespace SOLRINIX.RFID.P30
             if (rcvData.Length >= 6 && rcvData[4] == 0 && rcvData[3] == cid)
                 return 0;
 
-            if(isSet == 49)
+            if(isSet == P30Quote.COMM_SET)
                 return 203;
             else
                 return 202;
@@ -140,7 +140,7 @@ namespace SOLRINIX.RFID.P30
             byte[] sndData = P30Command.GetInformation();
             byte[] rcvData = new byte[1]; 
             int result = Communication(ref rcvData, sndData); 
-            result = CheckRecvData(result, rcvData, 0x82,50);
+            result = CheckRecvData(result, rcvData, P30Quote.INFO, P30Quote.COMM_GET);
             if (result == 0)
             {
                 rcvData = ConvertBase.GetData(rcvData, 6, rcvData[5]);
@@ -172,7 +172,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[1];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData, 0x81,50);
+            result = CheckRecvData(result, rcvData, P30Quote.PARA, P30Quote.COMM_GET);
             if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
 
             return result;
@@ -203,7 +203,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[0];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData,0x81,49);
+            result = CheckRecvData(result, rcvData, P30Quote.PARA, P30Quote.COMM_SET);
             return result;
         }
 
@@ -230,7 +230,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[1];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData,0xB9,50);
+            result = CheckRecvData(result, rcvData, P30Quote.TCPIP, P30Quote.COMM_GET);
             if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
 
             return result;
@@ -264,7 +264,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[0];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData,0xB9,49);
+            result = CheckRecvData(result, rcvData, P30Quote.TCPIP, P30Quote.COMM_SET);
             return result;
         }
 
@@ -290,7 +290,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[1];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData,0xB8,50);
+            result = CheckRecvData(result, rcvData, P30Quote.CANBUS, P30Quote.COMM_GET);
 
             if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
 
@@ -323,7 +323,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[0];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData,0xB8,49);
+            result = CheckRecvData(result, rcvData, P30Quote.CANBUS, P30Quote.COMM_SET);
             return result;
         }
 
@@ -348,7 +348,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[1];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData,0xBA,50);
+            result = CheckRecvData(result, rcvData, P30Quote.SYRIS, P30Quote.COMM_GET);
             if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
 
             return result;
@@ -365,7 +365,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[0];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData,0xBA,49);
+            result = CheckRecvData(result, rcvData, P30Quote.SYRIS, P30Quote.COMM_SET);
             return result;
         }
 
@@ -439,7 +439,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[1];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData, 0x10, 50);
+            result = CheckRecvData(result, rcvData, P30Quote.EPC_IDEN, P30Quote.COMM_GET);
             if (result == 0) cardInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
 
             return result;
@@ -475,7 +475,7 @@ namespace SOLRINIX.RFID.P30
             byte[] temp = new byte[1];
 
             int result = Communication(ref temp, sndData);
-            result = CheckRecvData(result, temp, 0x12, 50);
+            result = CheckRecvData(result, temp, P30Quote.EPC_RW, P30Quote.COMM_GET);
             if (result == 0) rcvData = ConvertBase.GetData(temp, 6, (int)temp[5]);
 
             return result;
@@ -495,7 +495,7 @@ namespace SOLRINIX.RFID.P30
             byte[] temp = new byte[0];
 
             int result = Communication(ref temp, data);
-            result = CheckRecvData(result, temp,0x12,49);
+            result = CheckRecvData(result, temp, P30Quote.EPC_RW, P30Quote.COMM_SET);
 
             return result;
         }
@@ -511,7 +511,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[1];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData, 0x11, 50);
+            result = CheckRecvData(result, rcvData, P30Quote.EPC_MULT, P30Quote.COMM_GET);
             if (result == 0) cardInfo = ConvertBase.GetData(rcvData, 5, rcvData[5] * rcvData[6] + 2);
 
             return result;
@@ -546,7 +546,7 @@ namespace SOLRINIX.RFID.P30
             byte[] temp = new byte[1];
 
             int result = Communication(ref temp, sndData);
-            result = CheckRecvData(result, temp, 0x22, 50);
+            result = CheckRecvData(result, temp, P30Quote.EPC_APPOINT, P30Quote.COMM_GET);
             if (result == 0) rcvData = ConvertBase.GetData(temp, 6, (int)temp[5]);
 
             return result;
@@ -562,7 +562,7 @@ namespace SOLRINIX.RFID.P30
             byte[] temp = new byte[0];
 
             int result = Communication(ref temp, data);
-            result = CheckRecvData(result, temp, 0x22, 49);
+            result = CheckRecvData(result, temp, P30Quote.EPC_APPOINT, P30Quote.COMM_SET);
 
             return result;
         }
@@ -578,7 +578,7 @@ namespace SOLRINIX.RFID.P30
             byte[] temp = new byte[1];
 
             int result = Communication(ref temp, sndData);
-            result = CheckRecvData(result, temp, 0x01, 50);
+            result = CheckRecvData(result, temp, P30Quote.ISO6B_IDEN, P30Quote.COMM_GET);
             if (result == 0) rcvData = ConvertBase.GetData(temp, 6, (int)temp[5]);
             return result;
         }
@@ -609,7 +609,7 @@ namespace SOLRINIX.RFID.P30
             byte[] temp = new byte[1];
 
             int result = Communication(ref temp, sndData);
-            result = CheckRecvData(result, temp,0x02,50);
+            result = CheckRecvData(result, temp, P30Quote.ISO6B_RW, P30Quote.COMM_GET);
             if (result == 0) rcvData = ConvertBase.GetData(temp, 6, (int)temp[5]);
 
             return result;
@@ -628,7 +628,7 @@ namespace SOLRINIX.RFID.P30
             byte[] temp = new byte[0];
 
             int result = Communication(ref temp, data);
-            result = CheckRecvData(result, temp,0x02,49);
+            result = CheckRecvData(result, temp, P30Quote.ISO6B_RW, P30Quote.COMM_SET);
 
             return result;
         }
@@ -643,7 +643,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[0];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData,0x30,49);
+            result = CheckRecvData(result, rcvData, P30Quote.SECRET, P30Quote.COMM_SET);
             return result;
         }
 
@@ -657,7 +657,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[0];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData,0x8F,49);
+            result = CheckRecvData(result, rcvData, P30Quote.SOFTRESET, P30Quote.COMM_SET);
             return result;
         }
 
@@ -672,7 +672,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[0];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData,0x8D,49);
+            result = CheckRecvData(result, rcvData, P30Quote.INITSYRIS, P30Quote.COMM_SET);
             return result;
         }
 
@@ -687,7 +687,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[0];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData, 0x82, 49);
+            result = CheckRecvData(result, rcvData, P30Quote.INFO, P30Quote.COMM_SET);
             return result;
         }
 
@@ -704,7 +704,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[0];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData,0xBB,49);
+            result = CheckRecvData(result, rcvData, P30Quote.REMOTE, P30Quote.COMM_SET);
             return result;
         }
         /// <summary>
@@ -719,7 +719,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[1];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData, 0x31, 50);
+            result = CheckRecvData(result, rcvData, P30Quote.OUTCARD, P30Quote.COMM_GET);
             if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
 
             return result;
@@ -746,7 +746,7 @@ namespace SOLRINIX.RFID.P30
             byte[] rcvData = new byte[0];
 
             int result = Communication(ref rcvData, sndData);
-            result = CheckRecvData(result, rcvData, 0x31, 49);
+            result = CheckRecvData(result, rcvData, P30Quote.OUTCARD, P30Quote.COMM_SET);
             return result;
         }
     }

@@ -30,11 +30,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] GetInformation()
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
-            buff.Add(0xFF);
-            buff.Add(0xFF);
-            buff.Add(0x82);
-            buff.Add(0x32);
+            buff.Add(SOI_SEND);
+            buff.Add(ADDR_PUB);
+            buff.Add(ADDR_PUB);
+            buff.Add(INFO);
+            buff.Add(COMM_GET);
             buff.Add(0x00);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
             return buff.ToArray();
@@ -48,11 +48,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] GetConfig(int address)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x81);
-            buff.Add(0x32);
+            buff.Add(PARA);
+            buff.Add(COMM_GET);
             buff.Add(0x00);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
             return buff.ToArray();
@@ -67,11 +67,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] SetConfig(int address, byte[] para)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x81);
-            buff.Add(0x31);
+            buff.Add(PARA);
+            buff.Add(COMM_SET);
             buff.Add((byte)para.Length);
             buff.AddRange(para);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
@@ -86,11 +86,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] GetTcpip(int address)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0xB9);
-            buff.Add(0x22);
+            buff.Add(TCPIP);
+            buff.Add(SENIOR_GET);
             buff.Add(0x00);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
             return buff.ToArray();
@@ -105,11 +105,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] SetTcpip(int address, byte[] para)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0xB9);
-            buff.Add(0x21);
+            buff.Add(TCPIP);
+            buff.Add(SENIOR_SET);
             buff.Add((byte)para.Length);
             buff.AddRange(para);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
@@ -124,11 +124,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] GetCanbus(int address)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0xB8);
-            buff.Add(0x22);
+            buff.Add(CANBUS);
+            buff.Add(SENIOR_GET);
             buff.Add(0x00);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
             return buff.ToArray();
@@ -143,11 +143,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] SetCanbus(int address, byte[] para)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0xB8);
-            buff.Add(0x21);
+            buff.Add(CANBUS);
+            buff.Add(SENIOR_SET);
             buff.Add((byte)para.Length);
             buff.AddRange(para);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
@@ -163,11 +163,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] GetSyris(int address)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0xBA);
-            buff.Add(0x22);
+            buff.Add(SYRIS);
+            buff.Add(SENIOR_GET);
             buff.Add(0x00);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
             return buff.ToArray();
@@ -182,11 +182,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] SetSyris(int address, byte[] para)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0xBA);
-            buff.Add(0x21);
+            buff.Add(SYRIS);
+            buff.Add(SENIOR_SET);
             buff.Add((byte)para.Length);
             buff.AddRange(para);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
@@ -200,11 +200,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] Identify6C(int address)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x10);
-            buff.Add(0x32);
+            buff.Add(EPC_IDEN);
+            buff.Add(COMM_GET);
             buff.Add(0x00);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
             return buff.ToArray();
@@ -222,11 +222,11 @@ namespace SOLRINIX.RFID.P30
             int wordLen = (length % 2 > 0 ? (length / 2) + 1 : (length / 2));
 
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x12);
-            buff.Add(0x32);
+            buff.Add(EPC_RW);
+            buff.Add(COMM_GET);
             buff.Add(0x03);
 
             buff.Add(mem);
@@ -250,11 +250,11 @@ namespace SOLRINIX.RFID.P30
             int wordLen = (length % 2 > 0 ? (length / 2) + 1 : (length / 2));
 
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x12);
-            buff.Add(0x31);
+            buff.Add(EPC_RW);
+            buff.Add(COMM_SET);
 
             buff.Add((byte)(3 + wordLen * 2));
             buff.Add(mem);
@@ -277,11 +277,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] Identify6CMult(int address)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x11);
-            buff.Add(0x32);
+            buff.Add(EPC_MULT);
+            buff.Add(COMM_GET);
             buff.Add(0x00);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
             return buff.ToArray();
@@ -300,11 +300,11 @@ namespace SOLRINIX.RFID.P30
             int wordLen = (length % 2 > 0 ? (length / 2) + 1 : (length / 2));
 
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x22);
-            buff.Add(0x32);
+            buff.Add(EPC_APPOINT);
+            buff.Add(COMM_GET);
             buff.Add((byte)(4 + appointLen));
             buff.Add(appointLen);
             byte tmp = 0;
@@ -340,11 +340,11 @@ namespace SOLRINIX.RFID.P30
             int wordLen = (length % 2 > 0 ? (length / 2) + 1 : (length / 2));
 
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x22);
-            buff.Add(0x31);
+            buff.Add(EPC_APPOINT);
+            buff.Add(COMM_SET);
             buff.Add((byte)(4 + appointLen + wordLen * 2));
             buff.Add(appointLen);
             byte tmp = 0;
@@ -376,11 +376,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] Identify6B(int address)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x01);
-            buff.Add(0x32);
+            buff.Add(ISO6B_IDEN);
+            buff.Add(COMM_GET);
             buff.Add(0x00);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
             return buff.ToArray();
@@ -395,11 +395,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] Read6B(int address, byte state, byte length)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x02);
-            buff.Add(0x32);
+            buff.Add(ISO6B_RW);
+            buff.Add(COMM_GET);
             buff.Add(0x02);
             buff.Add(state);
             buff.Add(length);
@@ -417,11 +417,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] Write6B(int address, byte state, byte length, byte[] data)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x02);
-            buff.Add(0x31);
+            buff.Add(ISO6B_RW);
+            buff.Add(COMM_SET);
             buff.Add((byte)(2 + length));
             buff.Add(state);
             buff.Add(length);
@@ -437,11 +437,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] SetSecret(int address)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x30);
-            buff.Add(0x31);
+            buff.Add(SECRET);
+            buff.Add(COMM_SET);
             buff.Add(0x00);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
             return buff.ToArray();
@@ -454,11 +454,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] InitSyris(int address, byte[] para)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x8D);
-            buff.Add(0x31);
+            buff.Add(INITSYRIS);
+            buff.Add(COMM_SET);
 
             buff.Add((byte)para.Length);
             buff.AddRange(para);
@@ -473,11 +473,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] SetReset(int address)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x8F);
-            buff.Add(0x31);
+            buff.Add(SOFTRESET);
+            buff.Add(COMM_SET);
             buff.Add(0x00);
             buff.Add(XorCheckSum(buff, 0, buff.Count));
             return buff.ToArray();
@@ -490,12 +490,12 @@ namespace SOLRINIX.RFID.P30
         public static byte[] SetAddress(int address, int paraAddr)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
 
-            buff.Add(0x82);
-            buff.Add(0x31);
+            buff.Add(INFO);
+            buff.Add(COMM_SET);
             buff.Add(0x02);
             buff.Add((byte)(paraAddr % 0x100));
             buff.Add((byte)(paraAddr / 0x100));
@@ -513,12 +513,12 @@ namespace SOLRINIX.RFID.P30
         public static byte[] SetRemote(int address, byte position, byte state)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
 
             buff.Add(P30Quote.REMOTE);
-            buff.Add(0x21);
+            buff.Add(SENIOR_SET);
             buff.Add(0x02);
             buff.Add(position);
             buff.Add(state);
@@ -530,11 +530,11 @@ namespace SOLRINIX.RFID.P30
         public static byte[] SetOutCard(int address, byte mode, byte size, byte rtn)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
-            buff.Add(0x31);
-            buff.Add(0x31);
+            buff.Add(OUTCARD);
+            buff.Add(COMM_SET);
             buff.Add(0x03);
             buff.Add(mode);
             buff.Add(size);
@@ -551,12 +551,12 @@ namespace SOLRINIX.RFID.P30
         public static byte[] GetOutCard(int address)
         {
             List<byte> buff = new List<byte>();
-            buff.Add(0x7C);
+            buff.Add(SOI_SEND);
             buff.Add((byte)(address % 0x100));
             buff.Add((byte)(address / 0x100));
 
-            buff.Add(0x31);
-            buff.Add(0x32);
+            buff.Add(OUTCARD);
+            buff.Add(COMM_GET);
             buff.Add(0x00);
 
             buff.Add(XorCheckSum(buff, 0, buff.Count));

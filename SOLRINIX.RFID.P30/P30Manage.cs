@@ -173,7 +173,7 @@ namespace SOLRINIX.RFID.P30
                         }
                         else break;
                     }
-                    else if (info.CID1 == P30Quote.EPC_RW || info.CID1 == 0x81 || info.CID1 == 0x30 || info.CID1 == 0x31)
+                    else if (info.CID1 == P30Quote.EPC_RW || info.CID1 == P30Quote.PARA || info.CID1 == P30Quote.SECRET || info.CID1 == P30Quote.OUTCARD)
                     {
                         info.DataLength = info.Count;
                         info.Count = 1;
