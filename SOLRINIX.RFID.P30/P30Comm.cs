@@ -173,7 +173,7 @@ namespace SOLRINIX.RFID.P30
 
             int result = Communication(ref rcvData, sndData);
             result = CheckRecvData(result, rcvData, P30Quote.PARA, P30Quote.COMM_GET);
-            if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
+            if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, rcvData[5]);
 
             return result;
         }
@@ -231,7 +231,7 @@ namespace SOLRINIX.RFID.P30
 
             int result = Communication(ref rcvData, sndData);
             result = CheckRecvData(result, rcvData, P30Quote.TCPIP, P30Quote.COMM_GET);
-            if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
+            if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, rcvData[5]);
 
             return result;
         }
@@ -292,7 +292,7 @@ namespace SOLRINIX.RFID.P30
             int result = Communication(ref rcvData, sndData);
             result = CheckRecvData(result, rcvData, P30Quote.CANBUS, P30Quote.COMM_GET);
 
-            if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
+            if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, rcvData[5]);
 
             return result;
         }
@@ -349,7 +349,7 @@ namespace SOLRINIX.RFID.P30
 
             int result = Communication(ref rcvData, sndData);
             result = CheckRecvData(result, rcvData, P30Quote.SYRIS, P30Quote.COMM_GET);
-            if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
+            if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, rcvData[5]);
 
             return result;
         }
@@ -440,7 +440,7 @@ namespace SOLRINIX.RFID.P30
 
             int result = Communication(ref rcvData, sndData);
             result = CheckRecvData(result, rcvData, P30Quote.EPC_IDEN, P30Quote.COMM_GET);
-            if (result == 0) cardInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
+            if (result == 0) cardInfo = ConvertBase.GetData(rcvData, 6, rcvData[5]);
 
             return result;
         }
@@ -476,7 +476,7 @@ namespace SOLRINIX.RFID.P30
 
             int result = Communication(ref temp, sndData);
             result = CheckRecvData(result, temp, P30Quote.EPC_RW, P30Quote.COMM_GET);
-            if (result == 0) rcvData = ConvertBase.GetData(temp, 6, (int)temp[5]);
+            if (result == 0) rcvData = ConvertBase.GetData(temp, 6, temp[5]);
 
             return result;
         }
@@ -547,7 +547,7 @@ namespace SOLRINIX.RFID.P30
 
             int result = Communication(ref temp, sndData);
             result = CheckRecvData(result, temp, P30Quote.EPC_APPOINT, P30Quote.COMM_GET);
-            if (result == 0) rcvData = ConvertBase.GetData(temp, 6, (int)temp[5]);
+            if (result == 0) rcvData = ConvertBase.GetData(temp, 6, temp[5]);
 
             return result;
         }
@@ -579,7 +579,7 @@ namespace SOLRINIX.RFID.P30
 
             int result = Communication(ref temp, sndData);
             result = CheckRecvData(result, temp, P30Quote.ISO6B_IDEN, P30Quote.COMM_GET);
-            if (result == 0) rcvData = ConvertBase.GetData(temp, 6, (int)temp[5]);
+            if (result == 0) rcvData = ConvertBase.GetData(temp, 6, temp[5]);
             return result;
         }
 
@@ -610,7 +610,7 @@ namespace SOLRINIX.RFID.P30
 
             int result = Communication(ref temp, sndData);
             result = CheckRecvData(result, temp, P30Quote.ISO6B_RW, P30Quote.COMM_GET);
-            if (result == 0) rcvData = ConvertBase.GetData(temp, 6, (int)temp[5]);
+            if (result == 0) rcvData = ConvertBase.GetData(temp, 6, temp[5]);
 
             return result;
         }
@@ -720,7 +720,7 @@ namespace SOLRINIX.RFID.P30
 
             int result = Communication(ref rcvData, sndData);
             result = CheckRecvData(result, rcvData, P30Quote.OUTCARD, P30Quote.COMM_GET);
-            if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, (int)rcvData[5]);
+            if (result == 0) paraInfo = ConvertBase.GetData(rcvData, 6, rcvData[5]);
 
             return result;
         }

@@ -15,12 +15,12 @@ namespace SOLRINIX.RFID.P30
         /// <param name="len">长度</param>
         private static byte XorCheckSum(byte[] buff, int start, int len)
         {
-            return (byte)Checksum.XOR(buff, start, len);
+            return Checksum.XOR(buff, start, len);
         }
 
         private static byte XorCheckSum(List<byte> buff, int start, int len)
         {
-            return (byte)Checksum.XOR(buff, start, len);
+            return Checksum.XOR(buff, start, len);
         }
 
         /// <summary>

@@ -394,7 +394,7 @@ namespace NewPassive
             this.cmbHopping4.Items.Clear();
             this.cmbHopping5.Items.Clear();
             this.cmbHopping6.Items.Clear();
-            freqValue = new string[(int)(HOPPING_STOP - HOPPING_START) * 2 + 1];
+            freqValue = new string[(HOPPING_STOP - HOPPING_START) * 2 + 1];
             for (i = 0; i < freqValue.Length; i++)
                 freqValue[i] = i.ToString("000") + "-" + (HOPPING_START + i * HOPPING_STEP).ToString("00.0");
             this.cmbPowerSize.Items.Clear();

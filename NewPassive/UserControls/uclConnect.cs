@@ -291,8 +291,7 @@ namespace NewPassive
       String[] ports = SerialPort.GetPortNames();
       for (int i = 0; i < ports.Length; i++)
       {
-        String port = ports[i];
-        this.cmbPortName.Items.Add(port);
+        this.cmbPortName.Items.Add(ports[i]);
       }
       if (this.cmbPortName.Items.Count > 0) this.cmbPortName.SelectedIndex = 0;
     }
