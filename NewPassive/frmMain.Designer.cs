@@ -200,7 +200,7 @@ namespace NewPassive
             this.tsbParameters.Size = new System.Drawing.Size(105, 37);
             this.tsbParameters.Text = "Parameters(F1)";
             this.tsbParameters.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.tsbParameters.Click += new System.EventHandler(this.tsmiParaBasic_Click);
+            this.tsbParameters.Click += new System.EventHandler(this.tsbParameters_Click);
             // 
             // tsbWriteISO6B
             // 
@@ -222,7 +222,7 @@ namespace NewPassive
             this.tsbWriteEPC.Size = new System.Drawing.Size(100, 37);
             this.tsbWriteEPC.Text = "EPC Demo(F3)";
             this.tsbWriteEPC.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.tsbWriteEPC.Click += new System.EventHandler(this.tsmiWriteDemo_Click);
+            this.tsbWriteEPC.Click += new System.EventHandler(this.tsbWriteEPC_Click);
             // 
             // tsbReadDemo
             // 
@@ -233,7 +233,7 @@ namespace NewPassive
             this.tsbReadDemo.Size = new System.Drawing.Size(107, 37);
             this.tsbReadDemo.Text = "Read Demo(F4)";
             this.tsbReadDemo.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.tsbReadDemo.Click += new System.EventHandler(this.tsmiReadDemo_Click);
+            this.tsbReadDemo.Click += new System.EventHandler(this.tsbReadDemo_Click);
             // 
             // tsbSenior
             // 

@@ -248,7 +248,7 @@ namespace NewPassive
 
         }
 
-        private void tsmiParaBasic_Click(object sender, EventArgs e)
+        private void tsbParameters_Click(object sender, EventArgs e)
         {
             ChangePageToParameter();
 
@@ -265,7 +265,7 @@ namespace NewPassive
         /// <summary>
         /// 写EPC演示
         /// </summary>
-        private void tsmiWriteDemo_Click(object sender, EventArgs e)
+        private void tsbWriteEPC_Click(object sender, EventArgs e)
         {
             ChangePageToWriteEPC();
         }
@@ -273,7 +273,7 @@ namespace NewPassive
         /// <summary>
         /// 读卡演示
         /// </summary>
-        private void tsmiReadDemo_Click(object sender, EventArgs e)
+        private void tsbReadDemo_Click(object sender, EventArgs e)
         {
             ChangePageToRead();
         }

@@ -312,7 +312,7 @@ namespace NewPassive
             this.ChangeLanguage();
         }
 
-        private void BasicPara_Load(object sender, System.EventArgs e)
+        private void uclParameters_Load(object sender, System.EventArgs e)
         {
             this.LoadInit();
             this.btnBasic_Click(sender, e);
@@ -2278,7 +2278,7 @@ namespace NewPassive
             this.DoubleBuffered = true;
             this.Name = "uclParameters";
             this.Size = new System.Drawing.Size(780, 626);
-            this.Load += new System.EventHandler(this.BasicPara_Load);
+            this.Load += new System.EventHandler(this.uclParameters_Load);
             this.Enter += new System.EventHandler(this.uclParameters_Enter);
             this.pnlSenior.ResumeLayout(false);
             this.pnlSenior.PerformLayout();

@@ -273,7 +273,7 @@ namespace NewPassive
       this.Controls.Add(this.lblResult);
       this.Name = "uclConnect";
       this.Size = new System.Drawing.Size(783, 279);
-      this.Load += new System.EventHandler(this.ConnectTest_Load);
+      this.Load += new System.EventHandler(this.uclConnect_Load);
       this.Enter += new System.EventHandler(this.uclConnect_Enter);
       this.pnlSerial.ResumeLayout(false);
       this.pnlSerialBody.ResumeLayout(false);
@@ -380,8 +380,8 @@ namespace NewPassive
     }
     #endregion
 
-    #region ConnectTest_Load
-    private void ConnectTest_Load(object sender, EventArgs e)
+    #region uclConnect_Load
+    private void uclConnect_Load(object sender, EventArgs e)
     {
       switch (SSOption.Communication)
       {
