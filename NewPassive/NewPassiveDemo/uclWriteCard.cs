@@ -344,7 +344,10 @@ namespace NewPassive
                     ShowState("读卡失败!", "Read Fail!", lblReadState, false);
                 }
             }
-            catch { }
+            catch
+            {
+                ShowState("读卡失败!", "Read Fail!", lblReadState, false);
+            }
             btnReadTag.Enabled = true;
         }
         private void CheckCardPara()
@@ -416,7 +419,10 @@ namespace NewPassive
                     ShowState("写卡失败!", "Write Fail!", lblWriteState, false);
                 }
             }
-            catch { }
+            catch
+            {
+                ShowState("写卡失败!", "Write Fail!", lblWriteState, false);
+            }
             btnWriteTag.Enabled = true;
         }
 

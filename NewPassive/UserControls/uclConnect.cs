@@ -424,7 +424,8 @@ namespace NewPassive
     {
       this.btnNetConnect.Enabled = false;
       this.lblResult.Visible = false;
-      int result = SystemPub.PComm.Connect(this.utxtIP.Text, Convert.ToInt32(this.ltxtIPPort.Text), CommType.NetWork);
+      int port;
+      int result = int.TryParse(this.ltxtIPPort.Text, out port) ? SystemPub.PComm.Connect(this.utxtIP.Text, port, CommType.NetWork) : Quote.COMM_OPEN_FAIL;
       if (result == 0)
       {
         if (SystemPub.PComm.GetInfomation() == 0)
@@ -452,7 +453,8 @@ namespace NewPassive
       SSOption.PortName = this.cmbPortName.Text;
       SSOption.BaudRate = Convert.ToInt32(this.cmbBaudRate.Text);
       SSOption.IP = this.utxtIP.Text;
-      SSOption.IPPort = Convert.ToInt32(this.ltxtIPPort.Text);
+      int port;
+      if (int.TryParse(this.ltxtIPPort.Text, out port)) SSOption.IPPort = port;
     }
     #endregion
     #endregion

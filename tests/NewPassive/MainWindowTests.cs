@@ -86,7 +86,14 @@ namespace SOLRINIX.Tests.NewPassive
                 Ui.Click(connect, "btnNetConnect");
                 Assert.Equal("Connect Fail!", OutPut.Message);
                 Assert.Equal(101, OutPut.State);
+
+                Ui.Get<Control>(connect, "ltxtIPPort").Text = "";//端口清空: 联机失败, 关闭时保留原端口
+                OutPut.OutPutMessage("", "", 0);
+                Ui.Click(connect, "btnNetConnect");
+                Assert.Equal("Connect Fail!", OutPut.Message);
+                Assert.True(Ui.Get<Button>(connect, "btnNetConnect").Enabled);
                 main.Close();
+                Assert.Equal(standIn.Port, SSOption.IPPort);
             }
         }
 
